@@ -1,0 +1,143 @@
+namespace Obrinix
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Security;
+
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _IWizCtlEvents_SinkHelper : _IWizCtlEvents
+    {
+        public _IWizCtlEvents_PadEventEventHandler m_PadEventDelegate;
+        public int m_dwCookie;
+
+        public void PadEvent(object sender, string name, object data)
+        {
+            // With no delegate set, the event is dropped.
+            if (m_PadEventDelegate != null)
+            {
+                m_PadEventDelegate(sender, name, data);
+                return;
+            }
+        }
+
+        internal _IWizCtlEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_PadEventDelegate = null;
+        }
+    }
+
+    internal sealed partial class _IWizCtlEvents_EventProvider : _IWizCtlEvents_Event, IDisposable
+    {
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint  _connectionPoint = null;
+            // Interface ID the event connection point is looked up by.
+            Guid rclsid = new Guid(0x28086c7e, 0x1500, 0x48e1, 160, 0x2c, 0x40, 70, 0xeb, 0x99, 0xa9, 0xf9);
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref rclsid, out _connectionPoint);
+            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) _connectionPoint;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public void add_PadEvent(_IWizCtlEvents_PadEventEventHandler eventHandler)
+        {
+            bool lockTaken = false;
+            try
+            {
+                // Add and remove lock on this, so they never run at the same time.
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                _IWizCtlEvents_SinkHelper helper = new _IWizCtlEvents_SinkHelper();
+                int dwCookie = 0;
+                // Advise runs before the helper is stored, so if it throws, nothing is added. The
+                // cookie is what Unadvise needs later.
+                m_ConnectionPoint.Advise(helper, out dwCookie);
+                helper.m_dwCookie = dwCookie;
+                helper.m_PadEventDelegate = eventHandler;
+                m_aEventSinkHelpers.Add(helper);
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
+        public void remove_PadEvent(_IWizCtlEvents_PadEventEventHandler eventHandler)
+        {
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _IWizCtlEvents_SinkHelper helper = (_IWizCtlEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                        if ((helper.m_PadEventDelegate != null) && helper.m_PadEventDelegate.Equals(eventHandler))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            // count was read before RemoveAt, so 1 means the list is now empty.
+                            // The connection point is then released and both fields nulled, so the
+                            // next add_PadEvent runs Init again.
+                            if (count == 1)
+                            {
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            // Only the first matching helper is removed, so a handler added twice
+                            // needs two removals. Stopping here also avoids stepping over the item
+                            // shifted into index i.
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
+        }
+
+        public _IWizCtlEvents_EventProvider(object container)
+        {
+            // A weak reference, so this provider does not keep the control alive.
+            m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container);
+        }
+        public void Dispose()
+        {
+            this.Finalize();
+            GC.SuppressFinalize(this);
+        }
+
+        private WeakReference m_wkConnectionPointContainer;
+
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+
+    /// <summary>
+    /// Unlisted values follow the one before: BdrEtched is 6 and BdrSunken is 10.
+    /// </summary>
+    public enum BorderStyle
+    {
+        BdrFlat,
+        BdrRaised = 5,
+        BdrEtched,
+        BdrBump = 9,
+        BdrSunken
+    }
+}
