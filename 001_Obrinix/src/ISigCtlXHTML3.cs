@@ -9,7 +9,7 @@ namespace Obrinix {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("38505341-4179-4897-93A6-6555B9340279")]
-    [System.Runtime.InteropServices.TypeLibTypeFlagsAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     public interface ISigCtlXHTML3 : ISigCtlXHTML2 {
         
         #region Property 'BackColor'

@@ -2,7 +2,7 @@
 #pragma warning disable 114
 namespace Obrinix {
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeFlagsAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     [System.Runtime.InteropServices.GuidAttribute("6D4C830D-FFE3-4815-B074-E8602DAF4BF5")]
     public interface ISigCtlXHTML4 : ISigCtlXHTML3 {
         

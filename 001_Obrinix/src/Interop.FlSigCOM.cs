@@ -19,7 +19,7 @@ namespace Obrinix
     [Guid("2000001C-9E00-42C7-9359-0588C46A9054")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class AdditionalImportIsoDataClass : IAdditionalImportIsoData, AdditionalImportIsoData, _IAdditionalImportIsoData1
+    public class AdditionalImportIsoDataClass : AdditionalImportIsoData, _IAdditionalImportIsoData1
     {
         /// <summary>
         /// An extern InternalCall member has no managed body; the runtime forwards the call to the
@@ -27,6 +27,16 @@ namespace Obrinix
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void GetExtraData([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] out Array Data);
+    }
+
+    /// <summary>
+    /// The coclass interface: it stands for _IAdditionalImportIsoData1 on a AdditionalImportIsoDataClass, and new AdditionalImportIsoData() creates one.
+    /// </summary>
+    [ComImport()]
+    [Guid("200036B8-839C-415F-A0EA-305CBA202C79")]
+    [CoClass(typeof(AdditionalImportIsoDataClass))]
+    public interface AdditionalImportIsoData : _IAdditionalImportIsoData1
+    {
     }
 
     /// <summary>
@@ -90,6 +100,16 @@ namespace Obrinix
         [DispId(1)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public extern virtual short Initialize([In, MarshalAs(UnmanagedType.BStr)] string P1, [In, MarshalAs(UnmanagedType.BStr)] string P2);
+    }
+
+    /// <summary>
+    /// The coclass interface: it stands for ICustomSetup on a CustomSetupClass, and new CustomSetup() creates one.
+    /// </summary>
+    [ComImport()]
+    [Guid("94F04BC1-270D-465D-AFFF-7B3B4E89914A")]
+    [CoClass(typeof(CustomSetupClass))]
+    public interface CustomSetup : ICustomSetup
+    {
     }
 
     public enum DisplayMode
@@ -159,6 +179,16 @@ namespace Obrinix
         extern void IHash.Add([In, MarshalAs(UnmanagedType.Struct)] object Data);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IHash.Clear();
+    }
+
+    /// <summary>
+    /// The coclass interface: it stands for IHash2 on a HashClass, and new Hash() creates one.
+    /// </summary>
+    [ComImport()]
+    [Guid("7618794A-AF0A-45DF-B322-06801D7B4B74")]
+    [CoClass(typeof(HashClass))]
+    public interface Hash : IHash2
+    {
     }
 
     /// <summary>
@@ -880,13 +910,71 @@ namespace Obrinix
             // construction, rather than at the first subscription.
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container);
         }
+        ~_ISigCtlEvents_EventProvider()
+        {
+            Cleanup();
+        }
         public void Dispose()
         {
-            // GC.SuppressFinalize keeps the runtime from running the finalizer again after it has
-            // been called here.
-            Finalize();
+            // GC.SuppressFinalize keeps the runtime from running the finalizer after the clean-up
+            // has run here.
+            Cleanup();
             GC.SuppressFinalize(this);
         }
+        /// <summary>
+        /// Unadvises every sink still advised and releases the connection point, leaving both
+        /// fields null as after the last remove_. It also runs on the finalizer thread, so a
+        /// failure is swallowed rather than thrown.
+        /// </summary>
+        void Cleanup()
+        {
+            bool lockTaken = false;
+            try
+            {
+                Monitor.Enter(this, ref lockTaken);
+                if (m_ConnectionPoint != null)
+                {
+                    IConnectionPoint connectionPoint = m_ConnectionPoint;
+                    ArrayList helpers = m_aEventSinkHelpers;
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                    int size = helpers.Count;
+                    for (int i = 0; i < size; i++)
+                    {
+                        _ISigCtlEvents_SinkHelper helper = (_ISigCtlEvents_SinkHelper)helpers[i];
+                        connectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+
+                    Marshal.ReleaseComObject(connectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    Monitor.Exit(this);
+                }
+            }
+        }
     };
+
+    /// <summary>
+    /// C# does not take the public add_ and remove_ methods as event accessors, so each event of
+    /// _ISigCtlEvents_Event forwards to them here.
+    /// </summary>
+    internal sealed partial class _ISigCtlEvents_EventProvider
+    {
+        event _ISigCtlEvents_ClickEventHandler _ISigCtlEvents_Event.Click { add { add_Click(value); } remove { remove_Click(value); } }
+        event _ISigCtlEvents_DblClickEventHandler _ISigCtlEvents_Event.DblClick { add { add_DblClick(value); } remove { remove_DblClick(value); } }
+        event _ISigCtlEvents_KeyDownEventHandler _ISigCtlEvents_Event.KeyDown { add { add_KeyDown(value); } remove { remove_KeyDown(value); } }
+        event _ISigCtlEvents_KeyPressEventHandler _ISigCtlEvents_Event.KeyPress { add { add_KeyPress(value); } remove { remove_KeyPress(value); } }
+        event _ISigCtlEvents_KeyUpEventHandler _ISigCtlEvents_Event.KeyUp { add { add_KeyUp(value); } remove { remove_KeyUp(value); } }
+        event _ISigCtlEvents_MouseDownEventHandler _ISigCtlEvents_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
+        event _ISigCtlEvents_MouseUpEventHandler _ISigCtlEvents_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
+        event _ISigCtlEvents_MouseMoveEventHandler _ISigCtlEvents_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
+    }
 }
 #pragma warning restore 1591

@@ -176,6 +176,16 @@ namespace Obrinix
     }
 
     /// <summary>
+    /// The coclass interface: it stands for IImgCtlXHTML3 on a ImgCtlXHTMLClass, and new ImgCtlXHTML() creates one.
+    /// </summary>
+    [ComImport()]
+    [Guid("170A8200-045A-4687-9DAD-A017F8E331C6")]
+    [CoClass(typeof(ImgCtlXHTMLClass))]
+    public interface ImgCtlXHTML : IImgCtlXHTML3
+    {
+    }
+
+    /// <summary>
     /// These numeric values are defined by the component and are not in sequence. Do not renumber
     /// or reorder them by value.
     /// </summary>
@@ -214,6 +224,16 @@ namespace Obrinix
         /// </summary>
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Set([In] KeyType Type, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Value);
+    }
+
+    /// <summary>
+    /// The coclass interface: it stands for IKey on a KeyClass, and new Key() creates one.
+    /// </summary>
+    [ComImport()]
+    [Guid("7511B9C1-5504-44AA-AE43-CBBE9A2668C5")]
+    [CoClass(typeof(KeyClass))]
+    public interface Key : IKey
+    {
     }
 
     /// <summary>

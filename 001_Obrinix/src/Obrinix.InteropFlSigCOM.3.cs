@@ -127,4 +127,14 @@ namespace Obrinix
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void OnLoad();
     }
+
+    /// <summary>
+    /// The coclass interface: it stands for IOnLoadHandler on an OnLoadHandlerClass, and new
+    /// OnLoadHandler() creates one.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1D6154F4-F0DD-4F8B-8F48-F0CA4BA91B27")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(OnLoadHandlerClass))]
+    public interface OnLoadHandler : IOnLoadHandler {
+    }
 }

@@ -914,5 +914,31 @@ namespace Obrinix
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		extern bool ISigCtlXHTML3.SetProperty([In] [MarshalAs(UnmanagedType.BStr)] string Name, [In] [MarshalAs(UnmanagedType.Struct)] object Value);
+		/// <summary>
+		/// The events of the default source, _ISigCtlEvents2. An added handler reaches the control
+		/// through _ISigCtlEvents2_EventProvider, which _ISigCtlEvents2_Event names.
+		/// </summary>
+		public virtual extern event _ISigCtlEvents2_ClickEventHandler Click;
+		public virtual extern event _ISigCtlEvents2_DblClickEventHandler DblClick;
+		public virtual extern event _ISigCtlEvents2_KeyDownEventHandler KeyDown;
+		public virtual extern event _ISigCtlEvents2_KeyPressEventHandler KeyPress;
+		public virtual extern event _ISigCtlEvents2_KeyUpEventHandler KeyUp;
+		public virtual extern event _ISigCtlEvents2_MouseDownEventHandler MouseDown;
+		public virtual extern event _ISigCtlEvents2_MouseUpEventHandler MouseUp;
+		public virtual extern event _ISigCtlEvents2_MouseMoveEventHandler MouseMove;
+		public virtual extern event _ISigCtlEvents2_PreCaptureEventHandler PreCapture;
+		public virtual extern event _ISigCtlEvents2_PostCaptureEventHandler PostCapture;
+		public virtual extern event _ISigCtlEvents2_RemoveEventHandler Remove;
+	}
+
+	/// <summary>
+	/// The coclass interface: it stands for ISigCtlXHTML4 and the _ISigCtlEvents2 events on a
+	/// SigCtlXHTMLClass, and new SigCtlXHTML() creates one.
+	/// </summary>
+	[ComImport]
+	[Guid("6D4C830D-FFE3-4815-B074-E8602DAF4BF5")]
+	[CoClass(typeof(SigCtlXHTMLClass))]
+	public interface SigCtlXHTML : ISigCtlXHTML4, _ISigCtlEvents2_Event
+	{
 	}
 }

@@ -208,4 +208,15 @@ namespace Obrinix
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void ISigObj.RenderRect([In] int hDCTarg, [In] int hDCRef, [In] int Left, [In] int Top, [In] int Right, [In] int Bottom, [In, Optional, DefaultParameterValue(0.7f)] float InkWidth, [Optional, In, ComAliasName("stdole.OLE_COLOR")] uint InkColor, [In] DisplayMode Option = DisplayMode.DspForceFit, [In] short Zoom = 100, [In] short Rotation = 0);
     }
+
+    /// <summary>
+    /// The coclass interface: it stands for ISigObj4 on a SigObjClass, and new SigObj() creates
+    /// one.
+    /// </summary>
+    [ComImport]
+    [Guid("20000093-228c-4784-b8bf-97b3a840e1d0")]
+    [CoClass(typeof(SigObjClass))]
+    public interface SigObj : ISigObj4
+    {
+    }
 }

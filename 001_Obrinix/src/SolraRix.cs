@@ -795,5 +795,24 @@ namespace Obrinix
         #endregion
     }
 
+    /// <summary>
+    /// C# does not take the public add_ and remove_ methods as event accessors, so each event of
+    /// _ISigCtlEvents2_Event forwards to them here.
+    /// </summary>
+    internal sealed partial class _ISigCtlEvents2_EventProvider
+    {
+        event Obrinix._ISigCtlEvents2_ClickEventHandler Obrinix._ISigCtlEvents2_Event.Click { add { add_Click(value); } remove { remove_Click(value); } }
+        event Obrinix._ISigCtlEvents2_DblClickEventHandler Obrinix._ISigCtlEvents2_Event.DblClick { add { add_DblClick(value); } remove { remove_DblClick(value); } }
+        event Obrinix._ISigCtlEvents2_KeyDownEventHandler Obrinix._ISigCtlEvents2_Event.KeyDown { add { add_KeyDown(value); } remove { remove_KeyDown(value); } }
+        event Obrinix._ISigCtlEvents2_KeyPressEventHandler Obrinix._ISigCtlEvents2_Event.KeyPress { add { add_KeyPress(value); } remove { remove_KeyPress(value); } }
+        event Obrinix._ISigCtlEvents2_KeyUpEventHandler Obrinix._ISigCtlEvents2_Event.KeyUp { add { add_KeyUp(value); } remove { remove_KeyUp(value); } }
+        event Obrinix._ISigCtlEvents2_MouseDownEventHandler Obrinix._ISigCtlEvents2_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
+        event Obrinix._ISigCtlEvents2_MouseUpEventHandler Obrinix._ISigCtlEvents2_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
+        event Obrinix._ISigCtlEvents2_MouseMoveEventHandler Obrinix._ISigCtlEvents2_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
+        event Obrinix._ISigCtlEvents2_PreCaptureEventHandler Obrinix._ISigCtlEvents2_Event.PreCapture { add { add_PreCapture(value); } remove { remove_PreCapture(value); } }
+        event Obrinix._ISigCtlEvents2_PostCaptureEventHandler Obrinix._ISigCtlEvents2_Event.PostCapture { add { add_PostCapture(value); } remove { remove_PostCapture(value); } }
+        event Obrinix._ISigCtlEvents2_RemoveEventHandler Obrinix._ISigCtlEvents2_Event.Remove { add { add_Remove(value); } remove { remove_Remove(value); } }
+    }
+
     #endregion
 }

@@ -137,4 +137,46 @@ namespace Obrinix
     public delegate void _ISigCtlEvents_MouseMoveEventHandler([System.Runtime.InteropServices.InAttribute()] short Button, [System.Runtime.InteropServices.InAttribute()] short Short, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _ISigCtlEvents_MouseUpEventHandler([System.Runtime.InteropServices.InAttribute()] short Button, [System.Runtime.InteropServices.InAttribute()] short Short, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+
+    /// <summary>
+    /// The managed events of the _ISigCtlEvents source. ComEventInterface names the provider that
+    /// the runtime creates over the control when a handler is added, so it must stay in step with
+    /// _ISigCtlEvents_EventProvider.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(Obrinix._ISigCtlEvents), typeof(Obrinix._ISigCtlEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _ISigCtlEvents_Event
+    {
+        event Obrinix._ISigCtlEvents_ClickEventHandler Click;
+        event Obrinix._ISigCtlEvents_DblClickEventHandler DblClick;
+        event Obrinix._ISigCtlEvents_KeyDownEventHandler KeyDown;
+        event Obrinix._ISigCtlEvents_KeyPressEventHandler KeyPress;
+        event Obrinix._ISigCtlEvents_KeyUpEventHandler KeyUp;
+        event Obrinix._ISigCtlEvents_MouseDownEventHandler MouseDown;
+        event Obrinix._ISigCtlEvents_MouseUpEventHandler MouseUp;
+        event Obrinix._ISigCtlEvents_MouseMoveEventHandler MouseMove;
+    }
+
+    /// <summary>
+    /// The managed events of the _ISigCtlEvents2 source, handed on to _ISigCtlEvents2_EventProvider
+    /// in the same way.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(Obrinix._ISigCtlEvents2), typeof(Obrinix._ISigCtlEvents2_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _ISigCtlEvents2_Event
+    {
+        event Obrinix._ISigCtlEvents2_ClickEventHandler Click;
+        event Obrinix._ISigCtlEvents2_DblClickEventHandler DblClick;
+        event Obrinix._ISigCtlEvents2_KeyDownEventHandler KeyDown;
+        event Obrinix._ISigCtlEvents2_KeyPressEventHandler KeyPress;
+        event Obrinix._ISigCtlEvents2_KeyUpEventHandler KeyUp;
+        event Obrinix._ISigCtlEvents2_MouseDownEventHandler MouseDown;
+        event Obrinix._ISigCtlEvents2_MouseUpEventHandler MouseUp;
+        event Obrinix._ISigCtlEvents2_MouseMoveEventHandler MouseMove;
+        event Obrinix._ISigCtlEvents2_PreCaptureEventHandler PreCapture;
+        event Obrinix._ISigCtlEvents2_PostCaptureEventHandler PostCapture;
+        event Obrinix._ISigCtlEvents2_RemoveEventHandler Remove;
+    }
 }

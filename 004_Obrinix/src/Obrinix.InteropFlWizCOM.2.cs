@@ -4,6 +4,35 @@ namespace Obrinix
     using System.Runtime.InteropServices;
     using System.Security;
 
+    /// <summary>
+    /// The control's older source interface, bound by dispatch. Part 002 embeds its own copy of
+    /// it; this one is the declaration the event provider below connects to.
+    /// </summary>
+    [ComImport]
+    [Guid("28086C7E-1500-48E1-A02C-4046EB99A9F9")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _IWizCtlEvents
+    {
+        [DispId(1)]
+        [PreserveSig]
+        void PadEvent([In] [MarshalAs(UnmanagedType.IDispatch)] object WizCtl, [In] [MarshalAs(UnmanagedType.BStr)] string Id, [In] [MarshalAs(UnmanagedType.Struct)] object EventType);
+    }
+
+    [ComVisible(false)]
+    public delegate void _IWizCtlEvents_PadEventEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object WizCtl, [In] [MarshalAs(UnmanagedType.BStr)] string Id, [In] [MarshalAs(UnmanagedType.Struct)] object EventType);
+
+    /// <summary>
+    /// The managed event of _IWizCtlEvents, handed on to _IWizCtlEvents_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(_IWizCtlEvents), typeof(_IWizCtlEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IWizCtlEvents_Event
+    {
+        event _IWizCtlEvents_PadEventEventHandler PadEvent;
+    }
+
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed class _IWizCtlEvents_SinkHelper : _IWizCtlEvents
@@ -116,10 +145,52 @@ namespace Obrinix
             // A weak reference, so this provider does not keep the control alive.
             m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container);
         }
+        ~_IWizCtlEvents_EventProvider()
+        {
+            this.Cleanup();
+        }
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every sink still advised and releases the connection point, leaving both
+        /// fields null as after the last remove. It also runs on the finalizer thread, so a
+        /// failure is swallowed rather than thrown.
+        /// </summary>
+        private void Cleanup()
+        {
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+                if (this.m_ConnectionPoint != null)
+                {
+                    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = this.m_ConnectionPoint;
+                    System.Collections.ArrayList helpers = this.m_aEventSinkHelpers;
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                    int count = helpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _IWizCtlEvents_SinkHelper helper = (_IWizCtlEvents_SinkHelper) helpers[i];
+                        connectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(connectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                if (lockTaken)
+                {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
         }
 
         private WeakReference m_wkConnectionPointContainer;
@@ -127,6 +198,15 @@ namespace Obrinix
         private System.Collections.ArrayList m_aEventSinkHelpers;
 
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    }
+
+    /// <summary>
+    /// C# does not take the public add_ and remove_ methods as event accessors, so the event of
+    /// _IWizCtlEvents_Event forwards to them here.
+    /// </summary>
+    internal sealed partial class _IWizCtlEvents_EventProvider
+    {
+        event _IWizCtlEvents_PadEventEventHandler _IWizCtlEvents_Event.PadEvent { add { add_PadEvent(value); } remove { remove_PadEvent(value); } }
     }
 
     /// <summary>

@@ -7,6 +7,50 @@ using System.Threading;
 namespace Obrinix;
 
 /// <summary>
+/// The control's default source interface, bound by dispatch. Its IID is the one that
+/// _IWizCtlEvents2_EventProvider asks the control's connection point container for.
+/// </summary>
+[ComImport]
+[Guid("E6B0EFD5-7977-4E42-B528-71F98711CE92")]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+public interface _IWizCtlEvents2
+{
+	[DispId(1)]
+	[PreserveSig]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	void PadEvent([In] [MarshalAs(UnmanagedType.IDispatch)] object WizCtl, [In] [MarshalAs(UnmanagedType.BStr)] string Id, [In] [MarshalAs(UnmanagedType.Struct)] object EventType);
+
+	[DispId(2)]
+	[PreserveSig]
+	[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+	void PadError([In] [MarshalAs(UnmanagedType.IDispatch)] object WizCtl, [In] [MarshalAs(UnmanagedType.BStr)] string Error);
+}
+
+/// <summary>
+/// Managed handlers of the _IWizCtlEvents2 events, one to a sink helper.
+/// </summary>
+[ComVisible(false)]
+public delegate void _IWizCtlEvents2_PadEventEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object WizCtl, [In] [MarshalAs(UnmanagedType.BStr)] string Id, [In] [MarshalAs(UnmanagedType.Struct)] object EventType);
+
+[ComVisible(false)]
+public delegate void _IWizCtlEvents2_PadErrorEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object WizCtl, [In] [MarshalAs(UnmanagedType.BStr)] string Error);
+
+/// <summary>
+/// The managed events of _IWizCtlEvents2. ComEventInterface names the provider that the runtime
+/// creates over the control when a handler is added.
+/// </summary>
+[ComEventInterface(typeof(_IWizCtlEvents2), typeof(_IWizCtlEvents2_EventProvider))]
+[TypeLibType(TypeLibTypeFlags.FHidden)]
+[ComVisible(false)]
+public interface _IWizCtlEvents2_Event
+{
+	event _IWizCtlEvents2_PadEventEventHandler PadEvent;
+
+	event _IWizCtlEvents2_PadErrorEventHandler PadError;
+}
+
+/// <summary>
 /// COM event sink for the pad control. One instance is advised per added handler, and it forwards
 /// pad callbacks to whichever delegate it holds.
 /// </summary>
@@ -244,11 +288,64 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 		m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)a, false);
 	}
 
+	~_IWizCtlEvents2_EventProvider()
+	{
+		Cleanup();
+	}
+
 	public void Dispose()
 	{
-		Finalize();
+		Cleanup();
 		GC.SuppressFinalize(this);
 	}
+
+	/// <summary>
+	/// Unadvises every sink still advised and releases the connection point, leaving both fields
+	/// null as after the last remove. It also runs on the finalizer thread, so a failure is
+	/// swallowed rather than thrown.
+	/// </summary>
+	private void Cleanup()
+	{
+		bool lockTaken = false;
+		try
+		{
+			Monitor.Enter(this, ref lockTaken);
+			if (m_ConnectionPoint == null)
+			{
+				return;
+			}
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = m_ConnectionPoint;
+			System.Collections.ArrayList sinkHelpers = m_aEventSinkHelpers;
+			m_ConnectionPoint = null;
+			m_aEventSinkHelpers = null;
+			foreach (_IWizCtlEvents2_SinkHelper iWizCtlEvents2_SinkHelper in sinkHelpers)
+			{
+				connectionPoint.Unadvise(iWizCtlEvents2_SinkHelper.m_dwCookie);
+			}
+			Marshal.ReleaseComObject(connectionPoint);
+		}
+		catch (Exception)
+		{
+		}
+		finally
+		{
+			if (lockTaken)
+			{
+				Monitor.Exit(this);
+			}
+		}
+	}
+}
+
+/// <summary>
+/// C# does not take the public add_ and remove_ methods as event accessors, so each event of
+/// _IWizCtlEvents2_Event forwards to them here.
+/// </summary>
+sealed partial class _IWizCtlEvents2_EventProvider
+{
+	event _IWizCtlEvents2_PadEventEventHandler _IWizCtlEvents2_Event.PadEvent { add { add_PadEvent(value); } remove { remove_PadEvent(value); } }
+
+	event _IWizCtlEvents2_PadErrorEventHandler _IWizCtlEvents2_Event.PadError { add { add_PadError(value); } remove { remove_PadError(value); } }
 }
 /// <summary>
 /// One horizontal flag can be combined with one vertical flag. 0 centres on both axes, and

@@ -10,7 +10,7 @@ namespace Obrinix
     /// and vtable calls reach the wrong slot.
     /// </summary>
     [Guid("7AA34BD8-C52E-4F8B-A890-B478A209071E"), ComSourceInterfaces("Obrinix._IWizCtlEvents2\0Obrinix._IWizCtlEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
-    public class WizCtlClass : IWizCtl2, WizCtl, _IWizCtlEvents2_Event, IWizCtl, _IWizCtlEvents_Event
+    public class WizCtlClass : IWizCtl2, WizCtl, _IWizCtlEvents2_Event, IWizCtl
     {
         /// <summary>
         /// DispId -512 is the standard OLE dispatch ID for the Font property, so this by-reference
@@ -123,5 +123,21 @@ namespace Obrinix
         extern short IWizCtl.PadWidth { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
         extern short IWizCtl.PadHeight { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
         extern float IWizCtl.Zoom { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In] set; }
+        /// <summary>
+        /// The events of the default source, _IWizCtlEvents2. An added handler reaches the control
+        /// through _IWizCtlEvents2_EventProvider, which _IWizCtlEvents2_Event names.
+        /// </summary>
+        public virtual extern event _IWizCtlEvents2_PadEventEventHandler PadEvent;
+        public virtual extern event _IWizCtlEvents2_PadErrorEventHandler PadError;
+    }
+
+    /// <summary>
+    /// The coclass interface: it stands for IWizCtl2 and the _IWizCtlEvents2 events on a WizCtlClass, and new WizCtl() creates one.
+    /// </summary>
+    [Guid("B8DE88A3-43EE-4122-A136-96D8C2B481CF")]
+    [CoClass(typeof(WizCtlClass))]
+    [ComImport]
+    public interface WizCtl : IWizCtl2, _IWizCtlEvents2_Event
+    {
     }
 }

@@ -4,6 +4,70 @@ using System.Runtime.InteropServices;
 
 namespace Obrinix
 {
+    /// <summary>
+    /// The capture object's source interface, bound by dispatch. Its IID is the one that
+    /// _IDynamicCaptureEvents_EventProvider asks the connection point container for.
+    /// </summary>
+    [ComImport]
+    [Guid("CA058F67-923F-4F12-A135-4DC6C1A8BBBE")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _IDynamicCaptureEvents
+    {
+        [DispId(1)]
+        [PreserveSig]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void PenDown();
+
+        [DispId(2)]
+        [PreserveSig]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void PenUp();
+
+        [DispId(3)]
+        [PreserveSig]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void ButtonClick([In] CaptWndButton Btn);
+
+        [DispId(4)]
+        [PreserveSig]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void CaptureEnded([In] DynamicCaptureResult Result, [In][MarshalAs(UnmanagedType.Struct)] object Data);
+    }
+
+    /// <summary>
+    /// Managed handlers of the _IDynamicCaptureEvents events, one to a sink helper.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _IDynamicCaptureEvents_PenDownEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IDynamicCaptureEvents_PenUpEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _IDynamicCaptureEvents_ButtonClickEventHandler([In] CaptWndButton Btn);
+
+    [ComVisible(false)]
+    public delegate void _IDynamicCaptureEvents_CaptureEndedEventHandler([In] DynamicCaptureResult Result, [In][MarshalAs(UnmanagedType.Struct)] object Data);
+
+    /// <summary>
+    /// The managed events of _IDynamicCaptureEvents. ComEventInterface names the provider that the
+    /// runtime creates over the capture object when a handler is added.
+    /// </summary>
+    [ComEventInterface(typeof(_IDynamicCaptureEvents), typeof(_IDynamicCaptureEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IDynamicCaptureEvents_Event
+    {
+        event _IDynamicCaptureEvents_PenDownEventHandler PenDown;
+
+        event _IDynamicCaptureEvents_PenUpEventHandler PenUp;
+
+        event _IDynamicCaptureEvents_ButtonClickEventHandler ButtonClick;
+
+        event _IDynamicCaptureEvents_CaptureEndedEventHandler CaptureEnded;
+    }
+
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed class _IDynamicCaptureEvents_SinkHelper : _IDynamicCaptureEvents
@@ -387,13 +451,72 @@ namespace Obrinix
             this.m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
         }
 
+        ~_IDynamicCaptureEvents_EventProvider()
+        {
+            this.Cleanup();
+        }
+
         public void Dispose()
         {
             // SuppressFinalize after the explicit call stops the same cleanup from running again
             // on the finalizer thread.
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every sink still advised and releases the connection point, leaving both
+        /// fields null as after the last remove. It also runs on the finalizer thread, so a
+        /// failure is swallowed rather than thrown.
+        /// </summary>
+        private void Cleanup()
+        {
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter(this, ref lockTaken);
+
+                if (this.m_ConnectionPoint != null)
+                {
+                    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = this.m_ConnectionPoint;
+                    System.Collections.ArrayList sinkHelpers = this.m_aEventSinkHelpers;
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+
+                    int count = sinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _IDynamicCaptureEvents_SinkHelper sinkHelper = (_IDynamicCaptureEvents_SinkHelper)sinkHelpers[i];
+                        connectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(connectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                if (lockTaken)
+                    System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
+
+    /// <summary>
+    /// C# does not take the public add_ and remove_ methods as event accessors, so each event of
+    /// _IDynamicCaptureEvents_Event forwards to them here.
+    /// </summary>
+    internal sealed partial class _IDynamicCaptureEvents_EventProvider
+    {
+        event _IDynamicCaptureEvents_PenDownEventHandler _IDynamicCaptureEvents_Event.PenDown { add { add_PenDown(value); } remove { remove_PenDown(value); } }
+
+        event _IDynamicCaptureEvents_PenUpEventHandler _IDynamicCaptureEvents_Event.PenUp { add { add_PenUp(value); } remove { remove_PenUp(value); } }
+
+        event _IDynamicCaptureEvents_ButtonClickEventHandler _IDynamicCaptureEvents_Event.ButtonClick { add { add_ButtonClick(value); } remove { remove_ButtonClick(value); } }
+
+        event _IDynamicCaptureEvents_CaptureEndedEventHandler _IDynamicCaptureEvents_Event.CaptureEnded { add { add_CaptureEnded(value); } remove { remove_CaptureEnded(value); } }
     }
 
     /// <summary>
@@ -419,6 +542,7 @@ namespace Obrinix
         EltInside = 1,
         EltHidden = 2
     }
+#if DYNAMIC_CAPTURE_CLASS // left out of the build (README)
     /// <summary>
     /// The runtime creates the COM class identified by this Guid. Every extern member is routed to
     /// that object, and the DispIds must match its type library.
@@ -514,6 +638,7 @@ namespace Obrinix
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetHandler();
     }
+#endif
     /// <summary>
     /// Results are compared against these exact numbers from the component. Only DynCaptOK is 0, so
     /// test for it explicitly rather than for nonzero.
