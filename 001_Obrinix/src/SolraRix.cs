@@ -1,4 +1,8 @@
 [assembly: System.Reflection.AssemblyVersion("4.8.2.67")]
+// The type library's GUID and name. The copies embedded in other parts name this GUID as their
+// scope: the compiler and the runtime's type equivalence take them for this assembly's types.
+[assembly: System.Runtime.InteropServices.Guid("B0452E4E-DB2A-472D-91EA-9F77C9885A39")]
+[assembly: System.Runtime.InteropServices.ImportedFromTypeLib("FlSigCOM")]
 
 namespace Obrinix
 {
