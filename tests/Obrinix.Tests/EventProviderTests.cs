@@ -43,6 +43,30 @@ namespace Obrinix.Tests
         }
 
         [Fact]
+        public void Provider_RefusesAWrongContainer_AndRemovesOneAddOfAHandlerAtATime()
+        {
+            Type provider = typeof(Sig._ISigCtlEvents2_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+            TargetInvocationException refused = Assert.Throws<TargetInvocationException>(() => Activator.CreateInstance(provider, new object()));
+            Assert.IsType<InvalidCastException>(refused.InnerException);
+
+            ConnectionPointContainer other = new ConnectionPointContainer(typeof(Sig._ISigCtlEvents));
+            Sig._ISigCtlEvents2_Event events = (Sig._ISigCtlEvents2_Event)Activator.CreateInstance(provider, other);
+            Sig._ISigCtlEvents2_RemoveEventHandler handler = () => { };
+            COMException missing = Assert.Throws<COMException>(() => events.Remove += handler);
+            Assert.Equal(ConnectionPointContainer.CONNECT_E_NOCONNECTION, missing.ErrorCode);
+
+            Connection<Sig._ISigCtlEvents2_Event> c = Connect<Sig._ISigCtlEvents2_Event>();
+            int heard = 0;
+            Sig._ISigCtlEvents2_DblClickEventHandler twice = () => heard++;
+            c.Events.DblClick += twice;
+            c.Events.DblClick += twice;
+            c.Events.DblClick -= twice;
+            Assert.Equal(new[] { 2 }, c.Point.Cookies);
+            c.Point.Raise("DblClick");
+            Assert.Equal(1, heard);
+        }
+
+        [Fact]
         public void SigCtlEvents2_RouteEachEventToItsHandlersAndHandBackContinue()
         {
             Connection<Sig._ISigCtlEvents2_Event> c = Connect<Sig._ISigCtlEvents2_Event>();
