@@ -30,7 +30,8 @@ namespace Obrinix
     }
 
     /// <summary>
-    /// The coclass interface: it stands for _IAdditionalImportIsoData1 on a AdditionalImportIsoDataClass, and new AdditionalImportIsoData() creates one.
+    /// The coclass interface: it stands for _IAdditionalImportIsoData1 on an
+    /// AdditionalImportIsoDataClass, and new AdditionalImportIsoData() creates one.
     /// </summary>
     [ComImport()]
     [Guid("200036B8-839C-415F-A0EA-305CBA202C79")]
@@ -103,7 +104,8 @@ namespace Obrinix
     }
 
     /// <summary>
-    /// The coclass interface: it stands for ICustomSetup on a CustomSetupClass, and new CustomSetup() creates one.
+    /// The coclass interface: it stands for ICustomSetup on a CustomSetupClass, and new
+    /// CustomSetup() creates one.
     /// </summary>
     [ComImport()]
     [Guid("94F04BC1-270D-465D-AFFF-7B3B4E89914A")]

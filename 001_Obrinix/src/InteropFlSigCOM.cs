@@ -176,7 +176,8 @@ namespace Obrinix
     }
 
     /// <summary>
-    /// The coclass interface: it stands for IImgCtlXHTML3 on a ImgCtlXHTMLClass, and new ImgCtlXHTML() creates one.
+    /// The coclass interface: it stands for IImgCtlXHTML3 on an ImgCtlXHTMLClass, and new
+    /// ImgCtlXHTML() creates one.
     /// </summary>
     [ComImport()]
     [Guid("170A8200-045A-4687-9DAD-A017F8E331C6")]

@@ -146,7 +146,8 @@ namespace Obrinix
 	}
 
 	/// <summary>
-	/// The coclass interface: it stands for IInputObj on an InputObjClass, and new InputObj() creates one.
+	/// The coclass interface: it stands for IInputObj on an InputObjClass, and new InputObj()
+	/// creates one.
 	/// </summary>
 	[Guid("FF3F2210-41D3-450D-90E2-1DAE8D9A80AA")]
 	[CoClass(typeof(InputObjClass))]
@@ -156,7 +157,8 @@ namespace Obrinix
 	}
 
 	/// <summary>
-	/// The coclass interface: it stands for IObjectOptions on an ObjectOptionsClass, and new ObjectOptions() creates one.
+	/// The coclass interface: it stands for IObjectOptions on an ObjectOptionsClass, and new
+	/// ObjectOptions() creates one.
 	/// </summary>
 	[Guid("71DF95F5-7BBE-4331-A027-D9D404A43992")]
 	[CoClass(typeof(ObjectOptionsClass))]

@@ -10,6 +10,8 @@ namespace Obrinix
     /// and vtable calls reach the wrong slot.
     /// </summary>
     [Guid("7AA34BD8-C52E-4F8B-A890-B478A209071E"), ComSourceInterfaces("Obrinix._IWizCtlEvents2\0Obrinix._IWizCtlEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
+    // _IWizCtlEvents_Event stays off this list: its PadEvent differs from _IWizCtlEvents2_Event's
+    // only in its delegate, and a ComImport class can implement just one of them.
     public class WizCtlClass : IWizCtl2, WizCtl, _IWizCtlEvents2_Event, IWizCtl
     {
         /// <summary>
@@ -132,7 +134,8 @@ namespace Obrinix
     }
 
     /// <summary>
-    /// The coclass interface: it stands for IWizCtl2 and the _IWizCtlEvents2 events on a WizCtlClass, and new WizCtl() creates one.
+    /// The coclass interface: it stands for IWizCtl2 and the _IWizCtlEvents2 events on a
+    /// WizCtlClass, and new WizCtl() creates one.
     /// </summary>
     [Guid("B8DE88A3-43EE-4122-A136-96D8C2B481CF")]
     [CoClass(typeof(WizCtlClass))]
