@@ -9,9 +9,23 @@ namespace Obrinix {
         #region Property 'Font'
         
         /// <summary>
-        /// Only let_Font is repeated from the Font region; the Font property itself is reached
-        /// through the base interface.
+        /// The Font property and let_Font are repeated from the base Font region, in the same
+        /// order, so the slots of let_Font and the members after it match the control's.
         /// </summary>
+        stdole.IFontDisp Font {
+            [System.Runtime.InteropServices.DispIdAttribute(-512)]
+            [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IFontDisp")]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.InteropServices.DispIdAttribute(-512)]
+            [param: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IFontDisp")]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(-512)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]

@@ -19,10 +19,24 @@ namespace Obrinix
 	[ClassInterface(ClassInterfaceType.None)]
 	public class SigCtlXHTMLClass : SigCtlXHTML, ISigCtlXHTML4, _ISigCtlEvents2_Event, ISigCtlXHTML, ISigCtlXHTML2, ISigCtlXHTML3
 	{
+		public virtual extern stdole.IFontDisp Font
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(-512)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[return: ComAliasName("stdole.IFontDisp")]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(-512)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			[param: ComAliasName("stdole.IFontDisp")]
+			set;
+		}
 		/// <summary>
 		/// DispId -512 is the standard dispatch id for the Font property. This public let_Font is
-		/// the by-value put form, as opposed to the by-reference setter on the interface Font
-		/// properties. Both forms reach the same property when called through IDispatch.
+		/// the by-value put form, as opposed to the by-reference setter of Font. Both forms reach
+		/// the same property when called through IDispatch.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]

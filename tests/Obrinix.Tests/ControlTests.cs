@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -75,6 +76,20 @@ namespace Obrinix.Tests
                 Assert.Equal((short)65, key);
                 Assert.Same(control, clickSender);
             }
+        }
+
+        /// <summary>
+        /// An early-bound call goes to the slot its interface declares, counted after IDispatch's
+        /// seven. ISigCtlXHTML4 repeats the Font region whole, so let_Font and Capture follow the
+        /// Font accessors as they do in the control.
+        /// </summary>
+        [Fact]
+        public void SigCtlXHTML4_KeepsTheFontAccessorsAheadOfLetFont()
+        {
+            Type four = typeof(SigCOM::Obrinix.ISigCtlXHTML4);
+            int[] slots = new[] { "get_Font", "set_Font", "let_Font", "Capture" }
+                .Select(name => Marshal.GetComSlotForMethodInfo(four.GetMethod(name))).ToArray();
+            Assert.Equal(new[] { 7, 8, 9, 10 }, slots);
         }
 
         [Fact]
