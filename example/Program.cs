@@ -22,8 +22,8 @@ namespace Obrinix.Example
 
                 try
                 {
-                    // Late-bound: CtlCapture returns part 003's embedded CaptureResult, which
-                    // Windows binds by type equivalence and Mono cannot.
+                    // Late-bound: CtlCapture returns Obrinix.InteropAxFlSigCOM's embedded
+                    // CaptureResult, which Windows binds by type equivalence and Mono cannot.
                     Console.WriteLine("CtlCapture: {0}", ((dynamic)signature).CtlCapture("Ann Lee", "Approval of the offer"));
                 }
                 catch (AxHost.InvalidActiveXStateException e)

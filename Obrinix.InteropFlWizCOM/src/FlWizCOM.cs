@@ -2,8 +2,9 @@ using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
 
-// The type library's GUID and name. The copies embedded in part 002 name this GUID as their
-// scope: the compiler and the runtime's type equivalence take them for this assembly's types.
+// The type library's GUID and name. The copies embedded in Obrinix.InteropAxFlWizCOM name this GUID
+// as their scope: the compiler and the runtime's type equivalence take them for this assembly's
+// types.
 [assembly: Guid("19A2C3E4-BCB2-4792-8B58-50D133F3A536")]
 [assembly: ImportedFromTypeLib("FlWizCOM")]
 

@@ -5,8 +5,8 @@ namespace Obrinix
     using System.Security;
 
     /// <summary>
-    /// The control's older source interface, bound by dispatch. Part 002 embeds its own copy of
-    /// it; this one is the declaration the event provider below connects to.
+    /// The control's older source interface, bound by dispatch. Obrinix.InteropAxFlWizCOM embeds
+    /// its own copy of it; this one is the declaration the event provider below connects to.
     /// </summary>
     [ComImport]
     [Guid("28086C7E-1500-48E1-A02C-4046EB99A9F9")]
