@@ -9,7 +9,6 @@ namespace Obrinix
     using System.Runtime.InteropServices.ComTypes;
     using System.Security;
     using System.Security.Permissions;
-    using System.Threading;
 
     /// <summary>
     /// ClassInterfaceType.None means no class interface is generated, so callers use the object
@@ -348,14 +347,10 @@ namespace Obrinix
         /// </summary>
         public void add_Click(_ISigCtlEvents_ClickEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                // lockTaken lets the finally block release the monitor only if Enter actually
-                // acquired it, even when an exception interrupts Enter. All add_ and remove_
-                // methods lock on this, so the shared list and connection point never change
-                // concurrently.
-                Monitor.Enter(this, ref lockTaken);
+                // All add_ and remove_ methods lock on this, so the shared list and connection
+                // point never change concurrently.
                 if (m_ConnectionPoint == null)
                 {
                     Init();
@@ -376,13 +371,6 @@ namespace Obrinix
                 // live connection.
                 m_aEventSinkHelpers.Add(helper);
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
         /// <summary>
         /// Detaches the first sink whose Click delegate equals handler. The other remove_ methods
@@ -390,10 +378,8 @@ namespace Obrinix
         /// </summary>
         public void remove_Click(_ISigCtlEvents_ClickEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 // Null when no handler was ever attached or the last one has been removed.
                 // Removing a handler then does nothing.
                 if (m_aEventSinkHelpers != null)
@@ -428,21 +414,12 @@ namespace Obrinix
                     }
                 }
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
 
         public void add_DblClick(_ISigCtlEvents_DblClickEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint == null)
                 {
                     Init();
@@ -457,20 +434,11 @@ namespace Obrinix
                 helper.m_DblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
         public void remove_DblClick(_ISigCtlEvents_DblClickEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
                     int size = m_aEventSinkHelpers.Count;
@@ -495,21 +463,12 @@ namespace Obrinix
                     }
                 }
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
 
         public void add_KeyDown(_ISigCtlEvents_KeyDownEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint == null)
                 {
                     Init();
@@ -524,20 +483,11 @@ namespace Obrinix
                 helper.m_KeyDownDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
         public void remove_KeyDown(_ISigCtlEvents_KeyDownEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
                     int size = m_aEventSinkHelpers.Count;
@@ -562,21 +512,12 @@ namespace Obrinix
                     }
                 }
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
 
         public void add_KeyPress(_ISigCtlEvents_KeyPressEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint == null)
                 {
                     Init();
@@ -591,20 +532,11 @@ namespace Obrinix
                 helper.m_KeyPressDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
         public void remove_KeyPress(_ISigCtlEvents_KeyPressEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
                     int size = m_aEventSinkHelpers.Count;
@@ -629,21 +561,12 @@ namespace Obrinix
                     }
                 }
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
 
         public void add_KeyUp(_ISigCtlEvents_KeyUpEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint == null)
                 {
                     Init();
@@ -658,20 +581,11 @@ namespace Obrinix
                 helper.m_KeyUpDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
         public void remove_KeyUp(_ISigCtlEvents_KeyUpEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
                     int size = m_aEventSinkHelpers.Count;
@@ -696,21 +610,12 @@ namespace Obrinix
                     }
                 }
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
 
         public void add_MouseDown(_ISigCtlEvents_MouseDownEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint == null)
                 {
                     Init();
@@ -725,20 +630,11 @@ namespace Obrinix
                 helper.m_MouseDownDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
         public void remove_MouseDown(_ISigCtlEvents_MouseDownEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
                     int size = m_aEventSinkHelpers.Count;
@@ -763,21 +659,12 @@ namespace Obrinix
                     }
                 }
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
 
         public void add_MouseUp(_ISigCtlEvents_MouseUpEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint == null)
                 {
                     Init();
@@ -792,20 +679,11 @@ namespace Obrinix
                 helper.m_MouseUpDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
         public void remove_MouseUp(_ISigCtlEvents_MouseUpEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
                     int size = m_aEventSinkHelpers.Count;
@@ -830,21 +708,12 @@ namespace Obrinix
                     }
                 }
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
 
         public void add_MouseMove(_ISigCtlEvents_MouseMoveEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint == null)
                 {
                     Init();
@@ -859,20 +728,11 @@ namespace Obrinix
                 helper.m_MouseMoveDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
-                }
-            }
         }
         public void remove_MouseMove(_ISigCtlEvents_MouseMoveEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
                 if (m_aEventSinkHelpers != null)
                 {
                     int size = m_aEventSinkHelpers.Count;
@@ -895,13 +755,6 @@ namespace Obrinix
                             break;
                         }
                     }
-                }
-            }
-            finally
-            {
-                if (lockTaken)
-                {
-                    Monitor.Exit(this);
                 }
             }
         }
@@ -930,34 +783,28 @@ namespace Obrinix
         /// </summary>
         void Cleanup()
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                Monitor.Enter(this, ref lockTaken);
-                if (m_ConnectionPoint != null)
+                try
                 {
-                    IConnectionPoint connectionPoint = m_ConnectionPoint;
-                    ArrayList helpers = m_aEventSinkHelpers;
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
-                    int size = helpers.Count;
-                    for (int i = 0; i < size; i++)
+                    if (m_ConnectionPoint != null)
                     {
-                        _ISigCtlEvents_SinkHelper helper = (_ISigCtlEvents_SinkHelper)helpers[i];
-                        connectionPoint.Unadvise(helper.m_dwCookie);
-                    }
+                        IConnectionPoint connectionPoint = m_ConnectionPoint;
+                        ArrayList helpers = m_aEventSinkHelpers;
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                        int size = helpers.Count;
+                        for (int i = 0; i < size; i++)
+                        {
+                            _ISigCtlEvents_SinkHelper helper = (_ISigCtlEvents_SinkHelper)helpers[i];
+                            connectionPoint.Unadvise(helper.m_dwCookie);
+                        }
 
-                    Marshal.ReleaseComObject(connectionPoint);
+                        Marshal.ReleaseComObject(connectionPoint);
+                    }
                 }
-            }
-            catch (Exception)
-            {
-            }
-            finally
-            {
-                if (lockTaken)
+                catch (Exception)
                 {
-                    Monitor.Exit(this);
                 }
             }
         }

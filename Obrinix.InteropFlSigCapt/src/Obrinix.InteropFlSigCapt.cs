@@ -169,14 +169,10 @@ namespace Obrinix
 
         public void add_PenDown(_IDynamicCaptureEvents_PenDownEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
                 // The lock on this instance serializes all add and remove calls, so the list and
-                // the connection point change together. Exit runs only if Enter actually took the
-                // lock.
-                System.Threading.Monitor.Enter(this, ref lockTaken);
-
+                // the connection point change together.
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -194,20 +190,12 @@ namespace Obrinix
                 sinkHelper.m_PenDownDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
-            finally
-            {
-                if (lockTaken)
-                    System.Threading.Monitor.Exit(this);
-            }
         }
 
         public void remove_PenDown(_IDynamicCaptureEvents_PenDownEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
-
                 // The list is null before the first add and after the last remove. Removing in
                 // either state does nothing.
                 if (this.m_aEventSinkHelpers != null)
@@ -243,20 +231,12 @@ namespace Obrinix
                     }
                 }
             }
-            finally
-            {
-                if (lockTaken)
-                    System.Threading.Monitor.Exit(this);
-            }
         }
 
         public void add_PenUp(_IDynamicCaptureEvents_PenUpEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
-
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -269,20 +249,12 @@ namespace Obrinix
                 sinkHelper.m_PenUpDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
-            finally
-            {
-                if (lockTaken)
-                    System.Threading.Monitor.Exit(this);
-            }
         }
 
         public void remove_PenUp(_IDynamicCaptureEvents_PenUpEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
-
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = m_aEventSinkHelpers.Count;
@@ -307,20 +279,12 @@ namespace Obrinix
                     }
                 }
             }
-            finally
-            {
-                if (lockTaken)
-                    System.Threading.Monitor.Exit(this);
-            }
         }
 
         public void add_ButtonClick(_IDynamicCaptureEvents_ButtonClickEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
-
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -333,20 +297,12 @@ namespace Obrinix
                 sinkHelper.m_ButtonClickDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
-            finally
-            {
-                if (lockTaken)
-                    System.Threading.Monitor.Exit(this);
-            }
         }
 
         public void remove_ButtonClick(_IDynamicCaptureEvents_ButtonClickEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
-
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = m_aEventSinkHelpers.Count;
@@ -371,20 +327,12 @@ namespace Obrinix
                     }
                 }
             }
-            finally
-            {
-                if (lockTaken)
-                    System.Threading.Monitor.Exit(this);
-            }
         }
 
         public void add_CaptureEnded(_IDynamicCaptureEvents_CaptureEndedEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
-
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
@@ -397,20 +345,12 @@ namespace Obrinix
                 sinkHelper.m_CaptureEndedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
-            finally
-            {
-                if (lockTaken)
-                    System.Threading.Monitor.Exit(this);
-            }
         }
 
         public void remove_CaptureEnded(_IDynamicCaptureEvents_CaptureEndedEventHandler handler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
-
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = m_aEventSinkHelpers.Count;
@@ -434,11 +374,6 @@ namespace Obrinix
                         }
                     }
                 }
-            }
-            finally
-            {
-                if (lockTaken)
-                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -471,35 +406,31 @@ namespace Obrinix
         /// </summary>
         private void Cleanup()
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
-
-                if (this.m_ConnectionPoint != null)
+                try
                 {
-                    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = this.m_ConnectionPoint;
-                    System.Collections.ArrayList sinkHelpers = this.m_aEventSinkHelpers;
-                    this.m_ConnectionPoint = null;
-                    this.m_aEventSinkHelpers = null;
 
-                    int count = sinkHelpers.Count;
-                    for (int i = 0; i < count; i++)
+                    if (this.m_ConnectionPoint != null)
                     {
-                        _IDynamicCaptureEvents_SinkHelper sinkHelper = (_IDynamicCaptureEvents_SinkHelper)sinkHelpers[i];
-                        connectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                    }
+                        System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = this.m_ConnectionPoint;
+                        System.Collections.ArrayList sinkHelpers = this.m_aEventSinkHelpers;
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
 
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(connectionPoint);
+                        int count = sinkHelpers.Count;
+                        for (int i = 0; i < count; i++)
+                        {
+                            _IDynamicCaptureEvents_SinkHelper sinkHelper = (_IDynamicCaptureEvents_SinkHelper)sinkHelpers[i];
+                            connectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(connectionPoint);
+                    }
                 }
-            }
-            catch (System.Exception)
-            {
-            }
-            finally
-            {
-                if (lockTaken)
-                    System.Threading.Monitor.Exit(this);
+                catch (System.Exception)
+                {
+                }
             }
         }
     }

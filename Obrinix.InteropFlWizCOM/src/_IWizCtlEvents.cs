@@ -71,11 +71,9 @@ namespace Obrinix
 
         public void add_PadEvent(_IWizCtlEvents_PadEventEventHandler eventHandler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
                 // Add and remove lock on this, so they never run at the same time.
-                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (m_ConnectionPoint == null)
                 {
                     Init();
@@ -89,21 +87,12 @@ namespace Obrinix
                 helper.m_PadEventDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(helper);
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    System.Threading.Monitor.Exit(this);
-                }
-            }
         }
 
         public void remove_PadEvent(_IWizCtlEvents_PadEventEventHandler eventHandler)
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
@@ -131,13 +120,6 @@ namespace Obrinix
                     }
                 }
             }
-            finally
-            {
-                if (lockTaken)
-                {
-                    System.Threading.Monitor.Exit(this);
-                }
-            }
         }
 
         public _IWizCtlEvents_EventProvider(object container)
@@ -162,33 +144,27 @@ namespace Obrinix
         /// </summary>
         private void Cleanup()
         {
-            bool lockTaken = false;
-            try
+            lock (this)
             {
-                System.Threading.Monitor.Enter(this, ref lockTaken);
-                if (this.m_ConnectionPoint != null)
+                try
                 {
-                    System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = this.m_ConnectionPoint;
-                    System.Collections.ArrayList helpers = this.m_aEventSinkHelpers;
-                    this.m_ConnectionPoint = null;
-                    this.m_aEventSinkHelpers = null;
-                    int count = helpers.Count;
-                    for (int i = 0; i < count; i++)
+                    if (this.m_ConnectionPoint != null)
                     {
-                        _IWizCtlEvents_SinkHelper helper = (_IWizCtlEvents_SinkHelper) helpers[i];
-                        connectionPoint.Unadvise(helper.m_dwCookie);
+                        System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = this.m_ConnectionPoint;
+                        System.Collections.ArrayList helpers = this.m_aEventSinkHelpers;
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
+                        int count = helpers.Count;
+                        for (int i = 0; i < count; i++)
+                        {
+                            _IWizCtlEvents_SinkHelper helper = (_IWizCtlEvents_SinkHelper) helpers[i];
+                            connectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(connectionPoint);
                     }
-                    Marshal.ReleaseComObject(connectionPoint);
                 }
-            }
-            catch (Exception)
-            {
-            }
-            finally
-            {
-                if (lockTaken)
+                catch (Exception)
                 {
-                    System.Threading.Monitor.Exit(this);
                 }
             }
         }

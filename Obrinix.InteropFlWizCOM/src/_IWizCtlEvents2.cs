@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Threading;
 
 namespace Obrinix;
 
@@ -125,10 +124,8 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 	{
 		// All four add and remove methods lock the provider itself, because PadEvent and PadError
 		// share one list and one connection point.
-		bool lockTaken = false;
-		try
+		lock (this)
 		{
-			Monitor.Enter(this, ref lockTaken);
 			if (m_ConnectionPoint == null)
 			{
 				Init();
@@ -143,21 +140,12 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 			iWizCtlEvents2_SinkHelper.m_PadEventDelegate = value;
 			m_aEventSinkHelpers.Add(iWizCtlEvents2_SinkHelper);
 		}
-		finally
-		{
-			if (lockTaken)
-			{
-				Monitor.Exit(this);
-			}
-		}
 	}
 
 	public void remove_PadEvent(_IWizCtlEvents2_PadEventEventHandler value)
 	{
-		bool lockTaken = false;
-		try
+		lock (this)
 		{
-			Monitor.Enter(this, ref lockTaken);
 			// The list is null before any handler has been added and after the last one has been
 			// removed.
 			if (m_aEventSinkHelpers == null)
@@ -196,21 +184,12 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 				}
 			}
 		}
-		finally
-		{
-			if (lockTaken)
-			{
-				Monitor.Exit(this);
-			}
-		}
 	}
 
 	public void add_PadError(_IWizCtlEvents2_PadErrorEventHandler value)
 	{
-		bool lockTaken = false;
-		try
+		lock (this)
 		{
-			Monitor.Enter(this, ref lockTaken);
 			if (m_ConnectionPoint == null)
 			{
 				Init();
@@ -222,13 +201,6 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 			iWizCtlEvents2_SinkHelper.m_PadErrorDelegate = value;
 			m_aEventSinkHelpers.Add(iWizCtlEvents2_SinkHelper);
 		}
-		finally
-		{
-			if (lockTaken)
-			{
-				Monitor.Exit(this);
-			}
-		}
 	}
 
 	/// <summary>
@@ -236,10 +208,8 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 	/// </summary>
 	public void remove_PadError(_IWizCtlEvents2_PadErrorEventHandler value)
 	{
-		bool lockTaken = false;
-		try
+		lock (this)
 		{
-			Monitor.Enter(this, ref lockTaken);
 			if (m_aEventSinkHelpers == null)
 			{
 				return;
@@ -272,13 +242,6 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 				}
 			}
 		}
-		finally
-		{
-			if (lockTaken)
-			{
-				Monitor.Exit(this);
-			}
-		}
 	}
 
 	public _IWizCtlEvents2_EventProvider(object a)
@@ -306,32 +269,26 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 	/// </summary>
 	private void Cleanup()
 	{
-		bool lockTaken = false;
-		try
+		lock (this)
 		{
-			Monitor.Enter(this, ref lockTaken);
-			if (m_ConnectionPoint == null)
+			try
 			{
-				return;
+				if (m_ConnectionPoint == null)
+				{
+					return;
+				}
+				System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = m_ConnectionPoint;
+				System.Collections.ArrayList sinkHelpers = m_aEventSinkHelpers;
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+				foreach (_IWizCtlEvents2_SinkHelper iWizCtlEvents2_SinkHelper in sinkHelpers)
+				{
+					connectionPoint.Unadvise(iWizCtlEvents2_SinkHelper.m_dwCookie);
+				}
+				Marshal.ReleaseComObject(connectionPoint);
 			}
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = m_ConnectionPoint;
-			System.Collections.ArrayList sinkHelpers = m_aEventSinkHelpers;
-			m_ConnectionPoint = null;
-			m_aEventSinkHelpers = null;
-			foreach (_IWizCtlEvents2_SinkHelper iWizCtlEvents2_SinkHelper in sinkHelpers)
+			catch (Exception)
 			{
-				connectionPoint.Unadvise(iWizCtlEvents2_SinkHelper.m_dwCookie);
-			}
-			Marshal.ReleaseComObject(connectionPoint);
-		}
-		catch (Exception)
-		{
-		}
-		finally
-		{
-			if (lockTaken)
-			{
-				Monitor.Exit(this);
 			}
 		}
 	}
