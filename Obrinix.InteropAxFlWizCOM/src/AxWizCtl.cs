@@ -226,7 +226,7 @@ namespace Obrinix
             {
                 if (ocx != null && PropsValid())
                 {
-                    return (Font) AxHost.GetFontFromIFont(ocx.Font);
+                    return AxHost.GetFontFromIFont(ocx.Font);
                 }
                 else
                 {

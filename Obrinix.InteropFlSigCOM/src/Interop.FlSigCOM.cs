@@ -331,14 +331,12 @@ namespace Obrinix
         /// </summary>
         void Init()
         {
-            IConnectionPoint tmpConnectionPoint = null;
             // IID of the outgoing event interface that FindConnectionPoint looks up on the
             // container.
             Guid CPGuid = new Guid(0x2D7573FA, 0xDD24, 0x487E, 0x99, 0x7C, 0x7D, 0x16, 0xF2, 0x5D, 0xB5, 0x08);
             ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref CPGuid,
-                out tmpConnectionPoint);
+                out m_ConnectionPoint);
 
-            m_ConnectionPoint = tmpConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         /// <summary>

@@ -270,12 +270,10 @@ namespace Obrinix
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
             // This identifies the outgoing interface whose connection point is requested from the
             // container. The byte values are used exactly as they stand.
             System.Guid g = new System.Guid(new byte[] { 49, 168, 35, 116, 59, 68, 116, 71, 130, 20, 193, 185, 51, 24, 88, 224 });
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out m_ConnectionPoint);
             // The list is created only together with the connection point, and both are cleared
             // together. A non-null connection point therefore always has a list beside it.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -151,17 +151,14 @@ namespace Obrinix
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPointRet = null;
-            System.Guid iid = default(System.Guid);
             // These bytes form the interface ID that is passed to FindConnectionPoint. Changing
             // them looks up a different connection point.
-            iid = new System.Guid(new byte[] { 103, 143, 5, 202, 63, 146, 18, 79, 161, 53, 77, 198, 193, 168, 187, 190 });
+            System.Guid iid = new System.Guid(new byte[] { 103, 143, 5, 202, 63, 146, 18, 79, 161, 53, 77, 198, 193, 168, 187, 190 });
 
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)
                     (m_wkConnectionPointContainer.Target)).FindConnectionPoint(
-                    ref iid, out connectionPointRet);
+                    ref iid, out this.m_ConnectionPoint);
 
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPointRet;
             // A new list is safe here because no sinks are advised on the new connection point
             // yet.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -112,11 +112,9 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 	/// </summary>
 	private void Init()
 	{
-		System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
 		// This is the event interface id, given as raw bytes.
 		Guid riid = new Guid(new byte[] { 213, 239, 176, 230, 119, 121, 66, 78, 181, 40, 113, 249, 135, 17, 206, 146 });
-		((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);
-		m_ConnectionPoint = connectionPoint;
+		((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out m_ConnectionPoint);
 		m_aEventSinkHelpers = new System.Collections.ArrayList();
 	}
 
