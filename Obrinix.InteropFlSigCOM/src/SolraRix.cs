@@ -65,43 +65,43 @@ namespace Obrinix
         /// <summary>
         /// A handler's change to the ref parameter goes back to the control.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
             if (m_KeyDownDelegate != null)
-                m_KeyDownDelegate(ref a, b);
+                m_KeyDownDelegate(ref KeyCode, Shift);
         }
 
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short KeyAscii)
         {
             if (m_KeyPressDelegate != null)
-                m_KeyPressDelegate(ref a);
+                m_KeyPressDelegate(ref KeyAscii);
         }
 
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if (m_KeyUpDelegate != null)
-                m_KeyUpDelegate(ref a, b);
+                m_KeyUpDelegate(ref KeyCode, Shift);
         }
 
         /// <summary>
         /// The arguments are forwarded exactly as received.
         /// </summary>
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short Short, int x, int y)
         {
             if (m_MouseDownDelegate != null)
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Button, Short, x, y);
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Button, short Short, int x, int y)
         {
             if (m_MouseUpDelegate != null)
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(Button, Short, x, y);
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Button, short Short, int x, int y)
         {
             if (m_MouseMoveDelegate != null)
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(Button, Short, x, y);
         }
     }
 
@@ -177,62 +177,62 @@ namespace Obrinix
         /// <summary>
         /// Through the ref parameter, a value the handler writes goes back to the control.
         /// </summary>
-        public void KeyDown(ref short a, short b)
+        public void KeyDown(ref short KeyCode, short Shift)
         {
             if (m_KeyDownDelegate != null)
-                m_KeyDownDelegate(ref a, b);
+                m_KeyDownDelegate(ref KeyCode, Shift);
         }
 
         /// <summary>
         /// As with KeyDown, a handler can change the value handed back through the ref parameter.
         /// </summary>
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short KeyAscii)
         {
             if (m_KeyPressDelegate != null)
-                m_KeyPressDelegate(ref a);
+                m_KeyPressDelegate(ref KeyAscii);
         }
 
-        public void KeyUp(ref short a, short b)
+        public void KeyUp(ref short KeyCode, short Shift)
         {
             if (m_KeyUpDelegate != null)
-                m_KeyUpDelegate(ref a, b);
+                m_KeyUpDelegate(ref KeyCode, Shift);
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short Button, short Short, int x, int y)
         {
             if (m_MouseDownDelegate != null)
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(Button, Short, x, y);
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short Button, short Short, int x, int y)
         {
             if (m_MouseUpDelegate != null)
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(Button, Short, x, y);
         }
 
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short Button, short Short, int x, int y)
         {
             if (m_MouseMoveDelegate != null)
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(Button, Short, x, y);
         }
 
         /// <summary>
         /// The handler can set the ref flag, and its value goes back to the control when the call
         /// returns.
         /// </summary>
-        public void PreCapture(string a, string b, ref bool c)
+        public void PreCapture(string Who, string Why, ref bool Continue)
         {
             if (m_PreCaptureDelegate != null)
-                m_PreCaptureDelegate(a, b, ref c);
+                m_PreCaptureDelegate(Who, Why, ref Continue);
         }
 
         /// <summary>
         /// The argument is passed through unchanged.
         /// </summary>
-        public void PostCapture(int a)
+        public void PostCapture(int CaptureStatus)
         {
             if (m_PostCaptureDelegate != null)
-                m_PostCaptureDelegate(a);
+                m_PostCaptureDelegate(CaptureStatus);
         }
 
         /// <summary>

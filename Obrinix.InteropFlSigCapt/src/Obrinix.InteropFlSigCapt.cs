@@ -106,19 +106,19 @@ namespace Obrinix
             }
         }
 
-        public void ButtonClick(CaptWndButton a)
+        public void ButtonClick(CaptWndButton Btn)
         {
             if (m_ButtonClickDelegate != null)
             {
-                m_ButtonClickDelegate(a);
+                m_ButtonClickDelegate(Btn);
             }
         }
 
-        public void CaptureEnded(DynamicCaptureResult a, object b)
+        public void CaptureEnded(DynamicCaptureResult Result, object Data)
         {
             if (m_CaptureEndedDelegate != null)
             {
-                m_CaptureEndedDelegate(a, b);
+                m_CaptureEndedDelegate(Result, Data);
             }
         }
 

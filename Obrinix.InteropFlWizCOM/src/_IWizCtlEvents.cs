@@ -40,13 +40,12 @@ namespace Obrinix
         public _IWizCtlEvents_PadEventEventHandler m_PadEventDelegate;
         public int m_dwCookie;
 
-        public void PadEvent(object sender, string name, object data)
+        public void PadEvent(object WizCtl, string Id, object EventType)
         {
             // With no delegate set, the event is dropped.
             if (m_PadEventDelegate != null)
             {
-                m_PadEventDelegate(sender, name, data);
-                return;
+                m_PadEventDelegate(WizCtl, Id, EventType);
             }
         }
 

@@ -70,21 +70,21 @@ public sealed class _IWizCtlEvents2_SinkHelper : _IWizCtlEvents2
 	/// </summary>
 	public int m_dwCookie;
 
-	public void PadEvent(object a, string b, object c)
+	public void PadEvent(object WizCtl, string Id, object EventType)
 	{
 		// The pad calls both methods on every advised sink, so a sink registered only for PadError
 		// reaches here with a null delegate.
 		if (m_PadEventDelegate != null)
 		{
-			m_PadEventDelegate(a, b, c);
+			m_PadEventDelegate(WizCtl, Id, EventType);
 		}
 	}
 
-	public void PadError(object a, string b)
+	public void PadError(object WizCtl, string Error)
 	{
 		if (m_PadErrorDelegate != null)
 		{
-			m_PadErrorDelegate(a, b);
+			m_PadErrorDelegate(WizCtl, Error);
 		}
 	}
 
