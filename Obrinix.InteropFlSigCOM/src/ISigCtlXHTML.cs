@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace Obrinix {
-    // Generated from: Obrinix.InteropFlSigCOM.dll, Obrinix.InteropFlSigCOM
     [Guid("656CB7E9-61DD-45B3-A92D-81FECDDBD3F3"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISigCtlXHTML {
         /// <summary>

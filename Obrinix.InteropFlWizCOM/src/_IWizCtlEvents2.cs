@@ -130,13 +130,13 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 			}
 			// Every add gets its own sink and Advise. If the same handler is added twice, it is
 			// connected twice and runs twice per event, and each remove drops only one of them.
-			_IWizCtlEvents2_SinkHelper iWizCtlEvents2_SinkHelper = new _IWizCtlEvents2_SinkHelper();
+			_IWizCtlEvents2_SinkHelper helper = new _IWizCtlEvents2_SinkHelper();
 			int cookie = 0;
 			// Advise runs before the sink is listed. If it throws, the list stays unchanged.
-			m_ConnectionPoint.Advise(iWizCtlEvents2_SinkHelper, out cookie);
-			iWizCtlEvents2_SinkHelper.m_dwCookie = cookie;
-			iWizCtlEvents2_SinkHelper.m_PadEventDelegate = value;
-			m_aEventSinkHelpers.Add(iWizCtlEvents2_SinkHelper);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_PadEventDelegate = value;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 
@@ -151,20 +151,20 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 				return;
 			}
 			int count = m_aEventSinkHelpers.Count;
-			int num = 0;
+			int i = 0;
 			if (0 >= count)
 			{
 				return;
 			}
 			while (true)
 			{
-				_IWizCtlEvents2_SinkHelper iWizCtlEvents2_SinkHelper = (_IWizCtlEvents2_SinkHelper)m_aEventSinkHelpers[num];
+				_IWizCtlEvents2_SinkHelper helper = (_IWizCtlEvents2_SinkHelper)m_aEventSinkHelpers[i];
 				// Only the first matching sink is removed. Delegate Equals compares target and
 				// method, so a new delegate over the same method still matches.
-				if (iWizCtlEvents2_SinkHelper.m_PadEventDelegate != null && iWizCtlEvents2_SinkHelper.m_PadEventDelegate.Equals(value))
+				if (helper.m_PadEventDelegate != null && helper.m_PadEventDelegate.Equals(value))
 				{
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(iWizCtlEvents2_SinkHelper.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(i);
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 					// count was taken before RemoveAt, so count <= 1 means the list is now empty.
 					// Releasing the connection point here makes the next add call Init again.
 					if (count <= 1)
@@ -175,8 +175,8 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 					}
 					break;
 				}
-				num++;
-				if (num >= count)
+				i++;
+				if (i >= count)
 				{
 					break;
 				}
@@ -192,12 +192,12 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 			{
 				Init();
 			}
-			_IWizCtlEvents2_SinkHelper iWizCtlEvents2_SinkHelper = new _IWizCtlEvents2_SinkHelper();
+			_IWizCtlEvents2_SinkHelper helper = new _IWizCtlEvents2_SinkHelper();
 			int cookie = 0;
-			m_ConnectionPoint.Advise(iWizCtlEvents2_SinkHelper, out cookie);
-			iWizCtlEvents2_SinkHelper.m_dwCookie = cookie;
-			iWizCtlEvents2_SinkHelper.m_PadErrorDelegate = value;
-			m_aEventSinkHelpers.Add(iWizCtlEvents2_SinkHelper);
+			m_ConnectionPoint.Advise(helper, out cookie);
+			helper.m_dwCookie = cookie;
+			helper.m_PadErrorDelegate = value;
+			m_aEventSinkHelpers.Add(helper);
 		}
 	}
 
@@ -213,18 +213,18 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 				return;
 			}
 			int count = m_aEventSinkHelpers.Count;
-			int num = 0;
+			int i = 0;
 			if (0 >= count)
 			{
 				return;
 			}
 			while (true)
 			{
-				_IWizCtlEvents2_SinkHelper iWizCtlEvents2_SinkHelper = (_IWizCtlEvents2_SinkHelper)m_aEventSinkHelpers[num];
-				if (iWizCtlEvents2_SinkHelper.m_PadErrorDelegate != null && iWizCtlEvents2_SinkHelper.m_PadErrorDelegate.Equals(value))
+				_IWizCtlEvents2_SinkHelper helper = (_IWizCtlEvents2_SinkHelper)m_aEventSinkHelpers[i];
+				if (helper.m_PadErrorDelegate != null && helper.m_PadErrorDelegate.Equals(value))
 				{
-					m_aEventSinkHelpers.RemoveAt(num);
-					m_ConnectionPoint.Unadvise(iWizCtlEvents2_SinkHelper.m_dwCookie);
+					m_aEventSinkHelpers.RemoveAt(i);
+					m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 					if (count <= 1)
 					{
 						Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -233,8 +233,8 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 					}
 					break;
 				}
-				num++;
-				if (num >= count)
+				i++;
+				if (i >= count)
 				{
 					break;
 				}
@@ -242,11 +242,11 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 		}
 	}
 
-	public _IWizCtlEvents2_EventProvider(object a)
+	public _IWizCtlEvents2_EventProvider(object container)
 	{
 		// The cast throws InvalidCastException here, at construction, if the object is not a
 		// connection point container.
-		m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)a, false);
+		m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container, false);
 	}
 
 	~_IWizCtlEvents2_EventProvider()
@@ -279,9 +279,9 @@ sealed partial class _IWizCtlEvents2_EventProvider : _IWizCtlEvents2_Event, IDis
 				System.Collections.ArrayList sinkHelpers = m_aEventSinkHelpers;
 				m_ConnectionPoint = null;
 				m_aEventSinkHelpers = null;
-				foreach (_IWizCtlEvents2_SinkHelper iWizCtlEvents2_SinkHelper in sinkHelpers)
+				foreach (_IWizCtlEvents2_SinkHelper helper in sinkHelpers)
 				{
-					connectionPoint.Unadvise(iWizCtlEvents2_SinkHelper.m_dwCookie);
+					connectionPoint.Unadvise(helper.m_dwCookie);
 				}
 				Marshal.ReleaseComObject(connectionPoint);
 			}
