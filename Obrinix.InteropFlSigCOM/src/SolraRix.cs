@@ -780,7 +780,7 @@ namespace Obrinix
 
         #endregion
 
-        #region IDisposeable Interface Implementation.
+        #region IDisposable Interface Implementation.
 
         public _ISigCtlEvents2_EventProvider(object container)
         {

@@ -61,8 +61,8 @@ namespace Obrinix
         private void Init()
         {
             // Interface ID the event connection point is looked up by.
-            Guid rclsid = new Guid(0x28086c7e, 0x1500, 0x48e1, 160, 0x2c, 0x40, 70, 0xeb, 0x99, 0xa9, 0xf9);
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref rclsid, out m_ConnectionPoint);
+            Guid riid = new Guid(0x28086c7e, 0x1500, 0x48e1, 160, 0x2c, 0x40, 70, 0xeb, 0x99, 0xa9, 0xf9);
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
