@@ -407,7 +407,6 @@ namespace Obrinix
             {
                 try
                 {
-
                     if (this.m_ConnectionPoint != null)
                     {
                         System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = this.m_ConnectionPoint;
